@@ -22,13 +22,17 @@ namespace mapPoiExport
         private config.AuthConfig authConfig;
         public static Dictionary<string, string> dataGridNameMap = new Dictionary<string, string>();
         /// <summary>
+        /// 地图下拉框各项对应的地图类型：百度、高德、腾讯
+        /// </summary>
+        private static readonly string[] mapTypeCodes = { "bd", "gd", "tx" };
+        /// <summary>
         /// 主窗体
         /// </summary>
         public MainFrame()
         {
             InitializeComponent();
             this.version = "1.2.2";
-            this.provinceAndCity = Region.ProvinceAndCity();
+            this.provinceAndCity = bean.Region.ProvinceAndCity();
             this.authConfig = config.AuthConfig.Generate();
         }
 
@@ -90,10 +94,10 @@ namespace mapPoiExport
         private void MapType_SelectedIndexChanged(object sender, EventArgs e)
         {
             config.Config configEntity = new ConfigHandle().generate();
-            string mapType = this.mapTypeInput.SelectedItem.ToString();
+            string mapType = mapTypeCodes[this.mapTypeInput.SelectedIndex];
             if (configEntity.isCustomKey(mapType))
             {
-                this.mapAccessKey.Text = configEntity.getMapKey(this.mapTypeInput.SelectedItem.ToString());
+                this.mapAccessKey.Text = configEntity.getMapKey(mapType);
             }
         }
 
@@ -171,7 +175,7 @@ namespace mapPoiExport
                     return;
                 }
 
-                string mapType = this.mapTypeInput.SelectedItem.ToString();
+                string mapType = mapTypeCodes[this.mapTypeInput.SelectedIndex];
                 MapOperation mapOperation = MapOperation.generate(mapType);
                 Config configEntity = new ConfigHandle().generate();
                 if (configEntity.AuthCode == null && configEntity.GetCurDayCollectCount() >= configEntity.UnAuthMaxCollectCount)
@@ -273,7 +277,7 @@ namespace mapPoiExport
 
         private void saveMapKeyBtn_Click(object sender, EventArgs e)
         {
-            string mapType = this.mapTypeInput.SelectedItem.ToString();
+            string mapType = mapTypeCodes[this.mapTypeInput.SelectedIndex];
             string key = this.mapAccessKey.Text.Trim();
             if (string.IsNullOrEmpty(key))
             {
@@ -293,7 +297,7 @@ namespace mapPoiExport
 
         private void resetMapKeyBtn_Click(object sender, EventArgs e)
         {
-            string mapType = this.mapTypeInput.SelectedItem.ToString();
+            string mapType = mapTypeCodes[this.mapTypeInput.SelectedIndex];
             Config configEntity = new ConfigHandle().generate();
             configEntity.clearCustomMapKey(mapType);
             new ConfigHandle().update(configEntity);
@@ -479,6 +483,7 @@ namespace mapPoiExport
                     row.Cells[9].Value = poi.Lat + "," + poi.Lng;
                 }
                 dataGrid.Update();
+                Application.DoEvents();
                 if (configEntity.AuthCode == null && dataGrid.Rows.Count - 1 >= configEntity.UnAuthViewCount)
                 {
                     return false;

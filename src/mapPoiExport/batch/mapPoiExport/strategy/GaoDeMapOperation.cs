@@ -16,7 +16,7 @@ namespace mapPoiExport.strategy
 
         /** 后面是参数 keyword;分类码,城市,可选值citylimit:是否强制限制在设置的城市内搜索,offset:每页记录数据,page:当前页数,extensions:返回结果控制，extensions=all坐标拾取 */
 
-        private static String TEXT_SEARCH_API = "https://restapi.amap.com/v3/place/text?key={key}&keywords={keywords}&types={types}" +
+        private static String TEXT_SEARCH_API = System.Configuration.ConfigurationManager.AppSettings["gaodeApi"] + "/v3/place/text?key={key}&keywords={keywords}&types={types}" +
            "&city={city}&children=1&offset=50&page={page}&extensions=base";
 
         public override Location GetLocation()
@@ -46,8 +46,7 @@ namespace mapPoiExport.strategy
         private void search(String url, int page, SearchCallBack callBack)
         {
             //其实这里不应该放个页码
-            url = url.Replace("{page}", page + "");
-            String retJson = new HttpHelper().HTTPJsonGet(url);
+            String retJson = new HttpHelper().HTTPJsonGet(url.Replace("{page}", page + ""));
             JavaScriptSerializer js = new JavaScriptSerializer();
             Result result = js.Deserialize<Result>(retJson);
             if (result.Status == 0)
@@ -69,8 +68,8 @@ namespace mapPoiExport.strategy
                 poiResult.CityName = result.Pois[i].Cityname;
                 poiResult.DistrictCode = result.Pois[i].Adcode;
                 poiResult.DistrictName = result.Pois[i].Adname;
-                poiResult.Lat = result.Pois[i].Location.Split(',')[0];
-                poiResult.Lng = result.Pois[i].Location.Split(',')[1];
+                poiResult.Lat = result.Pois[i].Location.Split(',')[1];
+                poiResult.Lng = result.Pois[i].Location.Split(',')[0];
                 poiResult.Tel = new List<string>();
                 if (result.Pois[i].Tel is string)
                 {
@@ -86,7 +85,7 @@ namespace mapPoiExport.strategy
                     }
                 } else if (result.Pois[i].Tel != null)
                 {
-                    object[] tels = (object[])result.Pois[i].Tel;
+                    object[] tels = new System.Collections.ArrayList((System.Collections.ICollection)result.Pois[i].Tel).ToArray();
                     for (int j = 0; j < tels.Length; j++)
                     {
                         poiResult.Tel.Add((string)tels[j]);
@@ -98,7 +97,7 @@ namespace mapPoiExport.strategy
                     poiResult.Address = (string)result.Pois[i].Address;
                 }
                 else if (result.Pois[i].Address != null) {
-                    object[] addresses = (object[])result.Pois[i].Address;
+                    object[] addresses = new System.Collections.ArrayList((System.Collections.ICollection)result.Pois[i].Address).ToArray();
                     if (addresses.Length > 0) {
                         poiResult.Address = (string)addresses[0];
                     }
