@@ -47,15 +47,15 @@ namespace mapPoiExport.Tests
         }
 
         [Theory]
-        [InlineData("gd", 3)]
-        [InlineData("tx", 3)]
-        [InlineData("bd", 3)]
-        public void Search_GivesThePoisOfAKeywordInACity_PageAfterPage(string mapType, int pages)
+        [InlineData("gd")]
+        [InlineData("tx")]
+        [InlineData("bd")]
+        public void Search_GivesThePoisOfAKeywordInACity_PageAfterPage(string mapType)
         {
             Recorder recorder = new Recorder();
             MapOperation.generate(mapType).search(Param(mapType, "长沙市", "酒店"), recorder);
 
-            Assert.Equal(pages, recorder.Pages.Count);
+            Assert.Equal(3, recorder.Pages.Count);
             Assert.Empty(recorder.Pages.Last());
             List<POIResult> pois = recorder.Pages.SelectMany(p => p).GroupBy(p => p.Id).Select(g => g.First()).ToList();
             Assert.Equal(25, pois.Count);
