@@ -45,6 +45,40 @@ namespace mapPoiExport.Tests
             }
         }
 
+        [Fact]
+        public void Export_WithNationwideChosen_OffersAFileNamedWithoutACity()
+        {
+            ResetConfig();
+            using (MainFrame frame = new MainFrame())
+            {
+                frame.Show();
+                ComboBox province = Field<ComboBox>(frame, "provinceInput");
+                province.SelectedItem = "湖南省";
+                province.SelectedIndex = 0;
+                Field<TextBox>(frame, "keyWordInput").Text = "酒店";
+                Field<DataGridView>(frame, "dataGrid").Rows.Add();
+                List<string> offered = new List<string>();
+                Timer closeDialog = new Timer { Interval = 200 };
+                closeDialog.Tick += (sender, e) =>
+                {
+                    foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f != frame).ToList())
+                    {
+                        offered.AddRange(Texts(dialog));
+                        dialog.Close();
+                    }
+                };
+                closeDialog.Start();
+                Field<Button>(frame, "exportBtn").PerformClick();
+                closeDialog.Stop();
+                Assert.Contains("酒店_全国__百度地图.xls", offered);
+            }
+        }
+
+        private static IEnumerable<string> Texts(Control control)
+        {
+            return new[] { control.Text }.Concat(control.Controls.Cast<Control>().SelectMany(Texts));
+        }
+
         private static POIResult Poi(string name, params string[] tel)
         {
             POIResult poi = new POIResult();

@@ -145,7 +145,7 @@ namespace mapPoiExport
             }
             else
             {
-                string fileName = this.keyWordInput.Text.Trim() + "_" + this.provinceInput.SelectedItem.ToString() + "_" + this.cityInput.SelectedItem.ToString() + "_" + this.mapTypeInput.SelectedItem.ToString();
+                string fileName = this.keyWordInput.Text.Trim() + "_" + this.provinceInput.SelectedItem.ToString() + "_" + Convert.ToString(this.cityInput.SelectedItem) + "_" + this.mapTypeInput.SelectedItem.ToString();
                 ExcelUtil.Export(fileName, this.dataGrid);
                 //增加导出次数
                 configEntity.AddCurDayExportCount();
