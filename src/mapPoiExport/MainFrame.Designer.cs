@@ -28,9 +28,9 @@ namespace mapPoiExport
         private CheckBox isAllowPhoneEmptyCheck;
         private CheckBox isOnlySaveFirstPhoneCheck;
         private TextBox companyNameIncludeInput;
-        private Label companNameIncludeLabel;
+        private Label companyNameIncludeLabel;
         private component.TextBoxEx companyNameExcludeInput;
-        private Label companNameExcludeLabel;
+        private Label companyNameExcludeLabel;
         private TextBox keyWordInput;
         private StatusStrip statusStrip;
         private ToolStripStatusLabel unAuthMsg;
@@ -38,14 +38,14 @@ namespace mapPoiExport
         private component.TextBoxEx mapAccessKey;
         private LinkLabel applyKeyBtn;
         private Button saveMapKeyBtn;
-        private Button resetMapKey;
+        private Button resetMapKeyBtn;
         private ToolStripStatusLabel websiteBtn;
         private ToolStripStatusLabel split;
         private DataGridViewTextBoxColumn no;
         private DataGridViewTextBoxColumn ID;
         private DataGridViewTextBoxColumn mapType;
-        private DataGridViewTextBoxColumn provinceType;
-        private DataGridViewTextBoxColumn cityType;
+        private DataGridViewTextBoxColumn province;
+        private DataGridViewTextBoxColumn city;
         private DataGridViewTextBoxColumn district;
         private DataGridViewTextBoxColumn companyName;
         private DataGridViewTextBoxColumn phone;
@@ -84,24 +84,24 @@ namespace mapPoiExport
             this.no = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.ID = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.mapType = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.provinceType = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.cityType = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.province = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.city = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.district = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.companyName = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.phone = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.address = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.latlng = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.setPanel = new System.Windows.Forms.Panel();
-            this.resetMapKey = new System.Windows.Forms.Button();
+            this.resetMapKeyBtn = new System.Windows.Forms.Button();
             this.saveMapKeyBtn = new System.Windows.Forms.Button();
             this.applyKeyBtn = new System.Windows.Forms.LinkLabel();
             this.mapAccessKey = new mapPoiExport.component.TextBoxEx();
             this.isOnlyCollectPhoneCheck = new System.Windows.Forms.CheckBox();
             this.isAllowPhoneEmptyCheck = new System.Windows.Forms.CheckBox();
             this.companyNameIncludeInput = new System.Windows.Forms.TextBox();
-            this.companNameIncludeLabel = new System.Windows.Forms.Label();
+            this.companyNameIncludeLabel = new System.Windows.Forms.Label();
             this.companyNameExcludeInput = new mapPoiExport.component.TextBoxEx();
-            this.companNameExcludeLabel = new System.Windows.Forms.Label();
+            this.companyNameExcludeLabel = new System.Windows.Forms.Label();
             this.keyWordInput = new System.Windows.Forms.TextBox();
             this.keyWordLabel = new System.Windows.Forms.Label();
             this.mapTypeInput = new System.Windows.Forms.ComboBox();
@@ -146,8 +146,8 @@ namespace mapPoiExport
             this.no,
             this.ID,
             this.mapType,
-            this.provinceType,
-            this.cityType,
+            this.province,
+            this.city,
             this.district,
             this.companyName,
             this.phone,
@@ -185,21 +185,21 @@ namespace mapPoiExport
             this.mapType.ReadOnly = true;
             this.mapType.Width = 80;
             // 
-            // provinceType
+            // province
             // 
-            this.provinceType.Frozen = true;
-            this.provinceType.HeaderText = "省";
-            this.provinceType.Name = "provinceType";
-            this.provinceType.ReadOnly = true;
-            this.provinceType.Width = 80;
+            this.province.Frozen = true;
+            this.province.HeaderText = "省";
+            this.province.Name = "province";
+            this.province.ReadOnly = true;
+            this.province.Width = 80;
             // 
-            // cityType
+            // city
             // 
-            this.cityType.Frozen = true;
-            this.cityType.HeaderText = "市";
-            this.cityType.Name = "cityType";
-            this.cityType.ReadOnly = true;
-            this.cityType.Width = 80;
+            this.city.Frozen = true;
+            this.city.HeaderText = "市";
+            this.city.Name = "city";
+            this.city.ReadOnly = true;
+            this.city.Width = 80;
             // 
             // district
             // 
@@ -244,7 +244,7 @@ namespace mapPoiExport
             // setPanel
             // 
             this.setPanel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.setPanel.Controls.Add(this.resetMapKey);
+            this.setPanel.Controls.Add(this.resetMapKeyBtn);
             this.setPanel.Controls.Add(this.saveMapKeyBtn);
             this.setPanel.Controls.Add(this.applyKeyBtn);
             this.setPanel.Controls.Add(this.mapAccessKey);
@@ -252,9 +252,9 @@ namespace mapPoiExport
             this.setPanel.Controls.Add(this.isOnlySaveFirstPhoneCheck);
             this.setPanel.Controls.Add(this.isAllowPhoneEmptyCheck);
             this.setPanel.Controls.Add(this.companyNameIncludeInput);
-            this.setPanel.Controls.Add(this.companNameIncludeLabel);
+            this.setPanel.Controls.Add(this.companyNameIncludeLabel);
             this.setPanel.Controls.Add(this.companyNameExcludeInput);
-            this.setPanel.Controls.Add(this.companNameExcludeLabel);
+            this.setPanel.Controls.Add(this.companyNameExcludeLabel);
             this.setPanel.Controls.Add(this.keyWordInput);
             this.setPanel.Controls.Add(this.keyWordLabel);
             this.setPanel.Controls.Add(this.mapTypeInput);
@@ -267,15 +267,15 @@ namespace mapPoiExport
             this.setPanel.Size = new System.Drawing.Size(812, 178);
             this.setPanel.TabIndex = 1;
             // 
-            // resetMapKey
+            // resetMapKeyBtn
             // 
-            this.resetMapKey.Location = new System.Drawing.Point(668, 14);
-            this.resetMapKey.Name = "resetMapKey";
-            this.resetMapKey.Size = new System.Drawing.Size(37, 23);
-            this.resetMapKey.TabIndex = 18;
-            this.resetMapKey.Text = "重置";
-            this.resetMapKey.UseVisualStyleBackColor = true;
-            this.resetMapKey.Click += new System.EventHandler(this.resetMapKeyBtn_Click);
+            this.resetMapKeyBtn.Location = new System.Drawing.Point(668, 14);
+            this.resetMapKeyBtn.Name = "resetMapKeyBtn";
+            this.resetMapKeyBtn.Size = new System.Drawing.Size(37, 23);
+            this.resetMapKeyBtn.TabIndex = 18;
+            this.resetMapKeyBtn.Text = "重置";
+            this.resetMapKeyBtn.UseVisualStyleBackColor = true;
+            this.resetMapKeyBtn.Click += new System.EventHandler(this.resetMapKeyBtn_Click);
             // 
             // saveMapKeyBtn
             // 
@@ -344,14 +344,14 @@ namespace mapPoiExport
             this.companyNameIncludeInput.Size = new System.Drawing.Size(628, 21);
             this.companyNameIncludeInput.TabIndex = 10;
             // 
-            // companNameIncludeLabel
+            // companyNameIncludeLabel
             // 
-            this.companNameIncludeLabel.AutoSize = true;
-            this.companNameIncludeLabel.Location = new System.Drawing.Point(32, 125);
-            this.companNameIncludeLabel.Name = "companNameIncludeLabel";
-            this.companNameIncludeLabel.Size = new System.Drawing.Size(137, 12);
-            this.companNameIncludeLabel.TabIndex = 9;
-            this.companNameIncludeLabel.Text = "只采集公司名称包含关键词";
+            this.companyNameIncludeLabel.AutoSize = true;
+            this.companyNameIncludeLabel.Location = new System.Drawing.Point(32, 125);
+            this.companyNameIncludeLabel.Name = "companyNameIncludeLabel";
+            this.companyNameIncludeLabel.Size = new System.Drawing.Size(137, 12);
+            this.companyNameIncludeLabel.TabIndex = 9;
+            this.companyNameIncludeLabel.Text = "只采集公司名称包含关键词";
             // 
             // companyNameExcludeInput
             // 
@@ -361,14 +361,14 @@ namespace mapPoiExport
             this.companyNameExcludeInput.Size = new System.Drawing.Size(628, 21);
             this.companyNameExcludeInput.TabIndex = 8;
             // 
-            // companNameExcludeLabel
+            // companyNameExcludeLabel
             // 
-            this.companNameExcludeLabel.AutoSize = true;
-            this.companNameExcludeLabel.Location = new System.Drawing.Point(32, 98);
-            this.companNameExcludeLabel.Name = "companNameExcludeLabel";
-            this.companNameExcludeLabel.Size = new System.Drawing.Size(113, 12);
-            this.companNameExcludeLabel.TabIndex = 7;
-            this.companNameExcludeLabel.Text = "排除公司名称包含词";
+            this.companyNameExcludeLabel.AutoSize = true;
+            this.companyNameExcludeLabel.Location = new System.Drawing.Point(32, 98);
+            this.companyNameExcludeLabel.Name = "companyNameExcludeLabel";
+            this.companyNameExcludeLabel.Size = new System.Drawing.Size(113, 12);
+            this.companyNameExcludeLabel.TabIndex = 7;
+            this.companyNameExcludeLabel.Text = "排除公司名称包含词";
             // 
             // keyWordInput
             // 
@@ -520,7 +520,7 @@ namespace mapPoiExport
             this.websiteBtn.Name = "websiteBtn";
             this.websiteBtn.Size = new System.Drawing.Size(56, 17);
             this.websiteBtn.Text = "官方网站";
-            this.websiteBtn.Click += new System.EventHandler(this.toolStripStatusLabel1_Click);
+            this.websiteBtn.Click += new System.EventHandler(this.websiteBtn_Click);
             // 
             // split_2
             // 

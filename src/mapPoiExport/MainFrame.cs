@@ -109,7 +109,7 @@ namespace mapPoiExport
         private void ProvinceInputChanged(object sender, EventArgs e)
         {
             this.cityInput.Items.Clear();
-            string provinceName = Convert.ToString(this.provinceInput.SelectedItem.ToString());
+            string provinceName = this.provinceInput.SelectedItem.ToString();
             for (int i = 0; i < this.provinceAndCity.Count; i++)
             {
                 if (this.provinceAndCity[i].Name.Equals(provinceName))
@@ -248,7 +248,7 @@ namespace mapPoiExport
             this.authForm.ShowDialog();
         }
         /// <summary>
-        /// 申雷接口访问key
+        /// 申请接口访问key
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
@@ -315,7 +315,7 @@ namespace mapPoiExport
             if (columnName == "companyName")
             {
                 string id = this.dataGrid.Rows[e.RowIndex].Cells["ID"].Value.ToString();
-                string Name = this.dataGrid.Rows[e.RowIndex].Cells["companyName"].Value.ToString();
+                string name = this.dataGrid.Rows[e.RowIndex].Cells["companyName"].Value.ToString();
                 string tel = "";
                 if (this.dataGrid.Rows[e.RowIndex].Cells["phone"].Value != null)
                 {
@@ -327,7 +327,7 @@ namespace mapPoiExport
                     address = this.dataGrid.Rows[e.RowIndex].Cells["address"].Value.ToString();
                 }
                 string latlng = this.dataGrid.Rows[e.RowIndex].Cells["latlng"].Value.ToString();
-                if (!string.IsNullOrEmpty(Name) && !string.IsNullOrEmpty(latlng))
+                if (!string.IsNullOrEmpty(name) && !string.IsNullOrEmpty(latlng))
                 {
                     string url = "";
                     if ("百度地图".Equals(this.mapTypeInput.SelectedItem.ToString()))
@@ -336,7 +336,7 @@ namespace mapPoiExport
                     }
                     else if ("高德地图".Equals(this.mapTypeInput.SelectedItem.ToString()))
                     {
-                        url = "https://www.amap.com/detail/" + latlng + "?citycode=" + address + "&name=" + Name + "&dataSource=AMAP_android&sessionId=SESSION_ID_PLACEHOLDER&search=1&sourceId=1001&diu=DEVICE_ID_PLACEHOLDER";
+                        url = "https://www.amap.com/detail/" + latlng + "?citycode=" + address + "&name=" + name + "&dataSource=AMAP_android&sessionId=SESSION_ID_PLACEHOLDER&search=1&sourceId=1001&diu=DEVICE_ID_PLACEHOLDER";
                     }
                     else if ("腾讯地图".Equals(this.mapTypeInput.SelectedItem.ToString()))
                     {
@@ -349,7 +349,7 @@ namespace mapPoiExport
 
         }
 
-        private void toolStripStatusLabel1_Click(object sender, EventArgs e)
+        private void websiteBtn_Click(object sender, EventArgs e)
         {
             BrowserHelper.OpenBrowserUrl(authConfig.Website);
         }
