@@ -7,12 +7,11 @@ namespace mapPoiExport
 
     public partial class AuthForm
     {
-        private IContainer components;
+        private IContainer components = null;
 
         protected override void Dispose(bool disposing)
         {
-            bool flag = disposing && this.components != null;
-            if (flag)
+            if (disposing && this.components != null)
             {
                 this.components.Dispose();
             }

@@ -13,7 +13,6 @@ namespace mapPoiExport
         public AuthForm()
         {
             authConfig = AuthConfig.Generate();
-            this.components = null;
             InitializeComponent();
         }
 

@@ -25,8 +25,7 @@ namespace mapPoiExport.bean
           
             string dataJson = GetString(8472);
             JavaScriptSerializer serializer = new JavaScriptSerializer();
-            List<Region> rr = serializer.Deserialize<List<Region>>(dataJson);
-            return rr;
+            return serializer.Deserialize<List<Region>>(dataJson);
         }
     }
 }

@@ -45,11 +45,11 @@ namespace mapPoiExport.bean
 
 
                 JsonSerializer js = new JsonSerializer();
-                System.IO.StringWriter sw = new System.IO.StringWriter();
+                StringWriter sw = new StringWriter();
                 js.Serialize(new JsonTextWriter(sw), paraMap);
                 string json = sw.GetStringBuilder().ToString();
                 HttpHelper http = new HttpHelper();
-                string result = http.HTTPJsonPost(GetString(8356), json);
+                http.HTTPJsonPost(GetString(8356), json);
 
             }
             catch (Exception e)

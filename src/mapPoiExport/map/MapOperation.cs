@@ -11,7 +11,7 @@ namespace mapPoiExport.map
     {
 
         /// <summary>
-        /// bpy:百度   tx：腾讯 gd ：高德
+        /// bd:百度   tx：腾讯 gd ：高德
         /// </summary>
         /// <param name="mapType"></param>
         /// <returns></returns>
